@@ -1,9 +1,5 @@
 namespace Vault8WebServices.VaultDocumentService {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="DocumentServiceSoap", Namespace="http://AutodeskDM/Services/Document/1/26/2009/")]
     public partial class DocumentService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OnGetAssociatedFilePathsByIdsOperationCompleted(object arg) {
@@ -469,6 +465,22 @@ namespace Vault8WebServices.VaultDocumentService {
         /// <remarks/>
         public void DeleteFileVersionsUnconditionalAsync(long[] fileIds) {
             this.DeleteFileVersionsUnconditionalAsync(fileIds, null);
+        }
+        
+        /// <remarks/>
+        public void DeleteFileVersionsUnconditionalAsync(long[] fileIds, object userState) {
+            if ((this.DeleteFileVersionsUnconditionalOperationCompleted == null)) {
+                this.DeleteFileVersionsUnconditionalOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteFileVersionsUnconditionalOperationCompleted);
+            }
+            this.InvokeAsync("DeleteFileVersionsUnconditional", new object[] {
+                        fileIds}, this.DeleteFileVersionsUnconditionalOperationCompleted, userState);
+        }
+        
+        private void OnDeleteFileVersionsUnconditionalOperationCompleted(object arg) {
+            if ((this.DeleteFileVersionsUnconditionalCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DeleteFileVersionsUnconditionalCompleted(this, new DeleteFileVersionsUnconditionalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

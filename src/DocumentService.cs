@@ -390,5 +390,112 @@ namespace Vault8WebServices.VaultDocumentService {
         public event GetDWFPublishPreserveFolderHierarchyCompletedEventHandler GetDWFPublishPreserveFolderHierarchyCompleted;
         
         public event SetDWFPublishPreserveFolderHierarchyCompletedEventHandler SetDWFPublishPreserveFolderHierarchyCompleted;
+        
+        public event ActivateNumberingSchemesCompletedEventHandler ActivateNumberingSchemesCompleted;
+        
+        public event AddComponentCustomPropertyDefinitionCompletedEventHandler AddComponentCustomPropertyDefinitionCompleted;
+        
+        public event AddNumberingSchemeCompletedEventHandler AddNumberingSchemeCompleted;
+        
+        public event DeactivateNumberingSchemesCompletedEventHandler DeactivateNumberingSchemesCompleted;
+        
+        public event DeleteComponentCustomPropertyDefinitionCompletedEventHandler DeleteComponentCustomPropertyDefinitionCompleted;
+        
+        public event DeleteFileVersionsCompletedEventHandler DeleteFileVersionsCompleted;
+        
+        public event DeleteFileVersionsByMasterIdsCompletedEventHandler DeleteFileVersionsByMasterIdsCompleted;
+        
+        public event DeleteFileVersionsByMasterIdsUnconditionalCompletedEventHandler DeleteFileVersionsByMasterIdsUnconditionalCompleted;
+        
+        public event DeleteFileVersionsUnconditionalCompletedEventHandler DeleteFileVersionsUnconditionalCompleted;
+        
+        public event DeleteNumberingSchemeCompletedEventHandler DeleteNumberingSchemeCompleted;
+        
+        public event DeleteNumberingSchemeUnconditionalCompletedEventHandler DeleteNumberingSchemeUnconditionalCompleted;
+        
+        public event FindFilePathsByDateNameAndChecksumCompletedEventHandler FindFilePathsByDateNameAndChecksumCompleted;
+        
+        public event FindFilePathsByNameAndChecksumCompletedEventHandler FindFilePathsByNameAndChecksumCompleted;
+        
+        public event FindFilesByDatesPathsAndChecksumsCompletedEventHandler FindFilesByDatesPathsAndChecksumsCompleted;
+        
+        public event FindFilesByFoldersDatesNamesAndChecksumsCompletedEventHandler FindFilesByFoldersDatesNamesAndChecksumsCompleted;
+        
+        public event FindFilesByFoldersNamesAndChecksumsCompletedEventHandler FindFilesByFoldersNamesAndChecksumsCompleted;
+        
+        public event FindFilesByPathsAndChecksumsCompletedEventHandler FindFilesByPathsAndChecksumsCompleted;
+        
+        public event FindFoldersByPathsCompletedEventHandler FindFoldersByPathsCompleted;
+        
+        public event GenerateFileNumberCompletedEventHandler GenerateFileNumberCompleted;
+        
+        public event GenerateFileNumbersCompletedEventHandler GenerateFileNumbersCompleted;
+        
+        public event GetAssociatedFilePathsByIdsCompletedEventHandler GetAssociatedFilePathsByIdsCompleted;
+        
+        public event GetComponentPropertiesCompletedEventHandler GetComponentPropertiesCompleted;
+        
+        public event GetContentSourceIdsByFileIdsCompletedEventHandler GetContentSourceIdsByFileIdsCompleted;
+        
+        public event GetContentSourcesCompletedEventHandler GetContentSourcesCompleted;
+        
+        public event GetDesignVisualizationAttachmentsByFileMasterIdsCompletedEventHandler GetDesignVisualizationAttachmentsByFileMasterIdsCompleted;
+        
+        public event GetFileByVersionCompletedEventHandler GetFileByVersionCompleted;
+        
+        public event GetFileVersionDeleteRestrictionsByMasterIdsCompletedEventHandler GetFileVersionDeleteRestrictionsByMasterIdsCompleted;
+        
+        public event GetFilesByHistoryTypeCompletedEventHandler GetFilesByHistoryTypeCompleted;
+        
+        public event GetFilesByMasterIdCompletedEventHandler GetFilesByMasterIdCompleted;
+        
+        public event GetFilesByMasterIdsCompletedEventHandler GetFilesByMasterIdsCompleted;
+        
+        public event GetFilesByVersionsCompletedEventHandler GetFilesByVersionsCompleted;
+        
+        public event GetFilterConfigXmlCompletedEventHandler GetFilterConfigXmlCompleted;
+        
+        public event GetFolderByPathCompletedEventHandler GetFolderByPathCompleted;
+        
+        public event GetFolderRootCompletedEventHandler GetFolderRootCompleted;
+        
+        public event GetFoldersByPathsCompletedEventHandler GetFoldersByPathsCompleted;
+        
+        public event GetLatestAssociatedFilePathsByMasterIdsCompletedEventHandler GetLatestAssociatedFilePathsByMasterIdsCompleted;
+        
+        public event GetLatestDuplicateFilePathsCompletedEventHandler GetLatestDuplicateFilePathsCompleted;
+        
+        public event GetLatestFilePathsByNamesCompletedEventHandler GetLatestFilePathsByNamesCompleted;
+        
+        public event GetLatestFilesByFolderIdCompletedEventHandler GetLatestFilesByFolderIdCompleted;
+        
+        public event GetLatestFilesByFolderIdsCompletedEventHandler GetLatestFilesByFolderIdsCompleted;
+        
+        public event GetNumberingSchemesByTypeCompletedEventHandler GetNumberingSchemesByTypeCompleted;
+        
+        public event GetRevisionAssociatedFilePathsByIdsCompletedEventHandler GetRevisionAssociatedFilePathsByIdsCompleted;
+        
+        public event GetTrackFileStatusCompletedEventHandler GetTrackFileStatusCompleted;
+        
+        public event SetDefaultNumberingSchemeCompletedEventHandler SetDefaultNumberingSchemeCompleted;
+        
+        public event SetTrackFileStatusCompletedEventHandler SetTrackFileStatusCompleted;
+        
+        public event UpdateNumberingSchemeCompletedEventHandler UpdateNumberingSchemeCompleted;
+        
+        public event ValidateBOMByFileIdCompletedEventHandler ValidateBOMByFileIdCompleted;
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }
