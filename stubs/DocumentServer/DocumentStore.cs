@@ -300,7 +300,8 @@ namespace DocumentServer {
 
         public FileDelStatus[] DeleteFileVersions(long[] fileIds) {
             var files = fileIds.Select(FileById).ToList();
-            return Delete(files, f => f != Latest(f.MasterId) && Restriction(f, files) == null);
+            var leaving = files.Where(f => f != Latest(f.MasterId)).ToList();
+            return Delete(files, f => leaving.Contains(f) && Restriction(f, leaving) == null);
         }
 
         public FileDelStatus[] DeleteFileVersionsUnconditional(long[] fileIds) {
