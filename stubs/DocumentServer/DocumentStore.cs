@@ -1,5 +1,5 @@
 // Stand-in for the document server, not project code: the server's state, loaded from a store
-// file and held in memory, and one public method per operation, by the rules of ../../../shared/CONTRACT.md.
+// file and held in memory, and one public method per operation, each holding that operation's rules.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 // Stand-in for the document server, not project code. It answers the SOAP 1.1 calls of the
-// DocumentService proxy on this machine, from a store held in memory (see ../../../shared/CONTRACT.md).
+// DocumentService proxy on this machine, from a store held in memory (its rules are in DocumentStore.cs).
 using System;
 using System.IO;
 using System.Linq;
