@@ -6,8 +6,8 @@ using Vault8WebServices.VaultDocumentService;
 using Xunit;
 
 namespace Vault8WebServices.Tests {
-    // One test a job, through the proxy against the stand-in and its sample store.
-    public class JobTests : ServiceTest {
+    // One test per group of operations, through the proxy against the stand-in and its sample store.
+    public class OperationTests : ServiceTest {
         const FileAssociationTypeEnum None = FileAssociationTypeEnum.None, All = FileAssociationTypeEnum.All;
 
         [Fact]
